@@ -52,6 +52,21 @@ namespace pr
 		}
 
 		protected GX_VARIANT* doc;
+
+		/// <summary>
+		/// A null source leaves doc null; otherwise the handle is duplicated so this object owns
+		/// its own reference.
+		/// </summary>
+		internal prDoc(GX_VARIANT* src)
+		{
+			if (src != null && C.PRDuplicateHandle((IntPtr*)src) == 0)
+			{
+				throw new gxException();
+			}
+
+			doc = src;
+		}
+
 		private prDoc() {}
 	}
 
