@@ -25,12 +25,11 @@ namespace pr
 		[return:MarshalAs(UnmanagedType.U1)]
 		public bool Free()
 		{
-			GX_VARIANT* handle = doc;
-			if (handle!=null)
+			if (doc!=null)
 			{
 				// A zero result from the native release is a failure, reported as a gxException;
 				// doc is then left set, so a later Free tries the release again.
-				if (C.PRFreeHandle((IntPtr*)handle)==0)
+				if (C.PRFreeHandle((IntPtr*)doc)==0)
 				{
 					throw new gxException();
 				}
