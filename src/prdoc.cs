@@ -129,7 +129,7 @@ namespace pr
 		[return:MarshalAs(UnmanagedType.U1)]
 		public bool IsValid()
 		{
-			return (this != null && (image != null));
+			return (image != null);
 		}
 
 		/// <summary>
